@@ -1,0 +1,3 @@
+public class Account_UserControls_ProjectManagementInfo : System.Web.UI.UserControl
+{
+}

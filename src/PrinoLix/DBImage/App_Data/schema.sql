@@ -1,0 +1,1 @@
+CREATE TABLE UserTransaction (UserID INTEGER, TransactionCategory TEXT, Amount NUMERIC);
