@@ -5,7 +5,7 @@ cp -r . $d && cd $d && rm -f $a
 sh run.sh >log 2>&1 &
 r=$! p=0 f=0
 s=http://localhost:8080
-u=$s/account/userprojecttransactiondetail.aspx
+u=$s/Account/UserProjectTransactionDetail.aspx
 t='查看明细 - 示例网'
 check() { [ "$1" = "$2" ] && p=$((p+1)) || { f=$((f+1)); echo "FAIL: $1"; }; }
 check "$(curl -so page --retry 60 --retry-connrefused -w '%{http_code} %{redirect_url}' $u)" "302 $s/Account/Login.aspx?MainTab=UserLogin"

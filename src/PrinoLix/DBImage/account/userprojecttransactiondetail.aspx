@@ -1,3 +1,0 @@
-<%@ Page Language="C#" Src="userprojecttransactiondetail.aspx.cs" Inherits="Account_UserProjectTransactionDetail" %>
-<head runat="server"></head>
-<form runat="server"><asp:GridView ID="gvUserTransactionList" runat="server" /></form>
